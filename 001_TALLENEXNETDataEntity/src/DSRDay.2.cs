@@ -1,0 +1,284 @@
+namespace TALLENEX.NET.DataEntity {
+    using System;
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    public partial class DSRDay : global::System.Data.DataSet {
+        #region R_DayRow class
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class R_DayRow : global::System.Data.DataRow {
+
+            /// <summary>
+            /// Cached typed owner table, so each property reads its column object without casting
+            /// Table again.
+            /// </summary>
+            private R_DayDataTable tableR_Day;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal R_DayRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                // The cast holds because rows of this class are built by their own typed table. A
+                // row handed to a different table type would fail here at construction.
+                this.tableR_Day = ((R_DayDataTable)(this.Table));
+            }
+            
+            /// <summary>
+            /// DayCD has no DBNull guard. A DBNull cell makes the string cast throw a plain
+            /// InvalidCastException, not the StrongTypingException the other properties use.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DayCD {
+                get {
+                    return ((string)(this[this.tableR_Day.DayCDColumn]));
+                }
+                set {
+                    // The setter writes through the DataRow indexer, so column type and MaxLength
+                    // checks and the RowChanging/RowChanged events run as for any indexed write.
+                    this[this.tableR_Day.DayCDColumn] = value;
+                }
+            }
+            
+            /// <summary>
+            /// Every guarded getter below works the same way. Casting DBNull.Value to string or
+            /// DateTime throws InvalidCastException, which is wrapped with the cause kept as the
+            /// inner exception. Callers must therefore test the cell for DBNull before reading a
+            /// column that may be empty.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Emp_CD {
+                get {
+                    try {
+                        return ((string)(this[this.tableR_Day.Emp_CDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        // The message is in Chinese and says that column Emp_CD of table R_Day
+                        // holds DBNull. Each getter repeats it with its own column name.
+                        throw new global::System.Data.StrongTypingException("表“R_Day”中列“Emp_CD”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableR_Day.Emp_CDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Emp_Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableR_Day.Emp_NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“R_Day”中列“Emp_Name”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableR_Day.Emp_NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Dept_CD {
+                get {
+                    try {
+                        return ((string)(this[this.tableR_Day.Dept_CDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“R_Day”中列“Dept_CD”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableR_Day.Dept_CDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Dept_Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableR_Day.Dept_NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“R_Day”中列“Dept_Name”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableR_Day.Dept_NameColumn] = value;
+                }
+            }
+            
+            /// <summary>
+            /// A DateTime value type cannot hold null, so an empty Att_Date can only be reported by
+            /// the exception, never by a return value.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime Att_Date {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableR_Day.Att_DateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“R_Day”中列“Att_Date”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    // This setter cannot clear the column. Storing DBNull needs a direct write to
+                    // the indexer with DBNull.Value.
+                    this[this.tableR_Day.Att_DateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Att_Week {
+                get {
+                    try {
+                        return ((string)(this[this.tableR_Day.Att_WeekColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“R_Day”中列“Att_Week”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableR_Day.Att_WeekColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string WokType {
+                get {
+                    try {
+                        return ((string)(this[this.tableR_Day.WokTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“R_Day”中列“WokType”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableR_Day.WokTypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Schedule_CD {
+                get {
+                    try {
+                        return ((string)(this[this.tableR_Day.Schedule_CDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“R_Day”中列“Schedule_CD”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableR_Day.Schedule_CDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Schedule_Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableR_Day.Schedule_NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“R_Day”中列“Schedule_Name”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableR_Day.Schedule_NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TimeSet_CD {
+                get {
+                    try {
+                        return ((string)(this[this.tableR_Day.TimeSet_CDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“R_Day”中列“TimeSet_CD”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableR_Day.TimeSet_CDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TimeSet_Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableR_Day.TimeSet_NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“R_Day”中列“TimeSet_Name”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableR_Day.TimeSet_NameColumn] = value;
+                }
+            }
+            
+            /// <summary>
+            /// ShouldCheckin and ShouldCheckout hold the scheduled times and Checkin holds the
+            /// recorded one. All three throw when unset, so a day with no punch cannot be read
+            /// through these getters.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime ShouldCheckin {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableR_Day.ShouldCheckinColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“R_Day”中列“ShouldCheckin”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableR_Day.ShouldCheckinColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime ShouldCheckout {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableR_Day.ShouldCheckoutColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“R_Day”中列“ShouldCheckout”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableR_Day.ShouldCheckoutColumn] = value;
+                }
+            }
+            
+            /// <summary>
+            /// A missing check-in shows up here as a StrongTypingException. Code that compares
+            /// attendance times must handle that case before reading.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime Checkin {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableR_Day.CheckinColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“R_Day”中列“Checkin”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableR_Day.CheckinColumn] = value;
+                }
+            }
+        }
+        #endregion
+    }
+}
+
+#pragma warning restore 1591
