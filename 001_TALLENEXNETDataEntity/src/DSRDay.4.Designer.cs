@@ -13,7 +13,6 @@ namespace TALLENEX.NET.DataEntity {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class RDay_ShilftScheduleRow : global::System.Data.DataRow {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -7,11 +7,1063 @@ namespace TALLENEX.NET.DataEntity {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class DSRDay : global::System.Data.DataSet {
+        
+        private R_DayDataTable tableR_Day;
+        
+        private RDay_ShilftScheduleDataTable tableRDay_ShilftSchedule;
+        
+        private RDay_SpecialScheduleDataTable tableRDay_SpecialSchedule;
+        
+        private RDay_TempScheduleDataTable tableRDay_TempSchedule;
+        
+        private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public DSRDay() {
+            this.BeginInit();
+            this.InitClass();
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            this.Tables.CollectionChanged += schemaChangedHandler1;
+            this.Relations.CollectionChanged += schemaChangedHandler1;
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected DSRDay(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                base(info, context, false) {
+            if ((this.IsBinarySerialized(info, context) == true)) {
+                this.InitVars(false);
+                global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+                this.Tables.CollectionChanged += schemaChangedHandler1;
+                this.Relations.CollectionChanged += schemaChangedHandler1;
+                return;
+            }
+            string strSchema = ((string)(info.GetValue("XmlSchema", typeof(string))));
+            if ((this.DetermineSchemaSerializationMode(info, context) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+                if ((ds.Tables["R_Day"] != null)) {
+                    base.Tables.Add(new R_DayDataTable(ds.Tables["R_Day"]));
+                }
+                if ((ds.Tables["RDay_ShilftSchedule"] != null)) {
+                    base.Tables.Add(new RDay_ShilftScheduleDataTable(ds.Tables["RDay_ShilftSchedule"]));
+                }
+                if ((ds.Tables["RDay_SpecialSchedule"] != null)) {
+                    base.Tables.Add(new RDay_SpecialScheduleDataTable(ds.Tables["RDay_SpecialSchedule"]));
+                }
+                if ((ds.Tables["RDay_TempSchedule"] != null)) {
+                    base.Tables.Add(new RDay_TempScheduleDataTable(ds.Tables["RDay_TempSchedule"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+            }
+            this.GetSerializationData(info, context);
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            this.Tables.CollectionChanged += schemaChangedHandler;
+            this.Relations.CollectionChanged += schemaChangedHandler;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public R_DayDataTable R_Day {
+            get {
+                return this.tableR_Day;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public RDay_ShilftScheduleDataTable RDay_ShilftSchedule {
+            get {
+                return this.tableRDay_ShilftSchedule;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public RDay_SpecialScheduleDataTable RDay_SpecialSchedule {
+            get {
+                return this.tableRDay_SpecialSchedule;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public RDay_TempScheduleDataTable RDay_TempSchedule {
+            get {
+                return this.tableRDay_TempSchedule;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(true)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
+        public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
+            get {
+                return this._schemaSerializationMode;
+            }
+            set {
+                this._schemaSerializationMode = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public new global::System.Data.DataTableCollection Tables {
+            get {
+                return base.Tables;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public new global::System.Data.DataRelationCollection Relations {
+            get {
+                return base.Relations;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void InitializeDerivedDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            DSRDay cln = ((DSRDay)(base.Clone()));
+            cln.InitVars();
+            cln.SchemaSerializationMode = this.SchemaSerializationMode;
+            return cln;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeTables() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeRelations() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
+            if ((this.DetermineSchemaSerializationMode(reader) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                this.Reset();
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXml(reader);
+                if ((ds.Tables["R_Day"] != null)) {
+                    base.Tables.Add(new R_DayDataTable(ds.Tables["R_Day"]));
+                }
+                if ((ds.Tables["RDay_ShilftSchedule"] != null)) {
+                    base.Tables.Add(new RDay_ShilftScheduleDataTable(ds.Tables["RDay_ShilftSchedule"]));
+                }
+                if ((ds.Tables["RDay_SpecialSchedule"] != null)) {
+                    base.Tables.Add(new RDay_SpecialScheduleDataTable(ds.Tables["RDay_SpecialSchedule"]));
+                }
+                if ((ds.Tables["RDay_TempSchedule"] != null)) {
+                    base.Tables.Add(new RDay_TempScheduleDataTable(ds.Tables["RDay_TempSchedule"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXml(reader);
+                this.InitVars();
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.InitVars(true);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars(bool initTable) {
+            this.tableR_Day = ((R_DayDataTable)(base.Tables["R_Day"]));
+            if ((initTable == true)) {
+                if ((this.tableR_Day != null)) {
+                    this.tableR_Day.InitVars();
+                }
+            }
+            this.tableRDay_ShilftSchedule = ((RDay_ShilftScheduleDataTable)(base.Tables["RDay_ShilftSchedule"]));
+            if ((initTable == true)) {
+                if ((this.tableRDay_ShilftSchedule != null)) {
+                    this.tableRDay_ShilftSchedule.InitVars();
+                }
+            }
+            this.tableRDay_SpecialSchedule = ((RDay_SpecialScheduleDataTable)(base.Tables["RDay_SpecialSchedule"]));
+            if ((initTable == true)) {
+                if ((this.tableRDay_SpecialSchedule != null)) {
+                    this.tableRDay_SpecialSchedule.InitVars();
+                }
+            }
+            this.tableRDay_TempSchedule = ((RDay_TempScheduleDataTable)(base.Tables["RDay_TempSchedule"]));
+            if ((initTable == true)) {
+                if ((this.tableRDay_TempSchedule != null)) {
+                    this.tableRDay_TempSchedule.InitVars();
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "DSRDay";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/DSRDay.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+            this.tableR_Day = new R_DayDataTable();
+            base.Tables.Add(this.tableR_Day);
+            this.tableRDay_ShilftSchedule = new RDay_ShilftScheduleDataTable();
+            base.Tables.Add(this.tableRDay_ShilftSchedule);
+            this.tableRDay_SpecialSchedule = new RDay_SpecialScheduleDataTable();
+            base.Tables.Add(this.tableRDay_SpecialSchedule);
+            this.tableRDay_TempSchedule = new RDay_TempScheduleDataTable();
+            base.Tables.Add(this.tableRDay_TempSchedule);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
+            if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
+                this.InitVars();
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            DSRDay ds = new DSRDay();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            xs.Add(ds.GetSchemaSerializable());
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            return type;
+        }
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class RDay_ShilftScheduleDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnShiftSchedule_CD;
+            
+            private global::System.Data.DataColumn columnSchedule_CD;
+            
+            private global::System.Data.DataColumn columnStartDate;
+            
+            private global::System.Data.DataColumn columnIsRest;
+            
+            private global::System.Data.DataColumn columnTimeSet_CD1;
+            
+            private global::System.Data.DataColumn columnTimeSet_CD2;
+            
+            private global::System.Data.DataColumn columnTimeSet_CD3;
+            
+            private global::System.Data.DataColumn columnTimeSet_CD5;
+            
+            private global::System.Data.DataColumn columnTimeSet_CD4;
+            
+            private global::System.Data.DataColumn columnShiftSchedule_NO;
+            
+            private global::System.Data.DataColumn columnTimeSet_Name1;
+            
+            private global::System.Data.DataColumn columnCheckin1;
+            
+            private global::System.Data.DataColumn columnCheckout1;
+            
+            private global::System.Data.DataColumn columnMustCheckin1;
+            
+            private global::System.Data.DataColumn columnMustCheckout1;
+            
+            private global::System.Data.DataColumn columnStartCheckin1;
+            
+            private global::System.Data.DataColumn columnEndCheckin1;
+            
+            private global::System.Data.DataColumn columnStartCheckout1;
+            
+            private global::System.Data.DataColumn columnEndCheckout1;
+            
+            private global::System.Data.DataColumn columnSpanDay1;
+            
+            private global::System.Data.DataColumn columnMidStartRest11;
+            
+            private global::System.Data.DataColumn columnMidEndRest11;
+            
+            private global::System.Data.DataColumn columnMidStartRest21;
+            
+            private global::System.Data.DataColumn columnMidEndRest21;
+            
+            private global::System.Data.DataColumn columnRemoveMidReset1;
+            
+            private global::System.Data.DataColumn columnTimeSet_Name2;
+            
+            private global::System.Data.DataColumn columnCheckin2;
+            
+            private global::System.Data.DataColumn columnCheckout2;
+            
+            private global::System.Data.DataColumn columnMustCheckin2;
+            
+            private global::System.Data.DataColumn columnMustCheckout2;
+            
+            private global::System.Data.DataColumn columnStartCheckin2;
+            
+            private global::System.Data.DataColumn columnEndCheckin2;
+            
+            private global::System.Data.DataColumn columnStartCheckout2;
+            
+            private global::System.Data.DataColumn columnEndCheckout2;
+            
+            private global::System.Data.DataColumn columnSpanDay2;
+            
+            private global::System.Data.DataColumn columnMidStartRest12;
+            
+            private global::System.Data.DataColumn columnMidEndRest12;
+            
+            private global::System.Data.DataColumn columnMidStartRest22;
+            
+            private global::System.Data.DataColumn columnMidEndRest22;
+            
+            private global::System.Data.DataColumn columnRemoveMidReset2;
+            
+            private global::System.Data.DataColumn columnRemark1;
+            
+            private global::System.Data.DataColumn columnRemark2;
+            
+            private global::System.Data.DataColumn columnTimeSet_Name3;
+            
+            private global::System.Data.DataColumn columnCheckin3;
+            
+            private global::System.Data.DataColumn columnCheckout3;
+            
+            private global::System.Data.DataColumn columnMustCheckin3;
+            
+            private global::System.Data.DataColumn columnMustCheckout3;
+            
+            private global::System.Data.DataColumn columnStartCheckin3;
+            
+            private global::System.Data.DataColumn columnEndCheckin3;
+            
+            private global::System.Data.DataColumn columnStartCheckout3;
+            
+            private global::System.Data.DataColumn columnEndCheckout3;
+            
+            private global::System.Data.DataColumn columnSpanDay3;
+            
+            private global::System.Data.DataColumn columnMidStartRest13;
+            
+            private global::System.Data.DataColumn columnMidEndRest13;
+            
+            private global::System.Data.DataColumn columnMidStartRest23;
+            
+            private global::System.Data.DataColumn columnMidEndRest23;
+            
+            private global::System.Data.DataColumn columnRemoveMidReset3;
+            
+            private global::System.Data.DataColumn columnRemark3;
+            
+            private global::System.Data.DataColumn columnTimeSet_Name4;
+            
+            private global::System.Data.DataColumn columnCheckin4;
+            
+            private global::System.Data.DataColumn columnCheckout4;
+            
+            private global::System.Data.DataColumn columnMustCheckin4;
+            
+            private global::System.Data.DataColumn columnMustCheckout4;
+            
+            private global::System.Data.DataColumn columnStartCheckin4;
+            
+            private global::System.Data.DataColumn columnEndCheckin4;
+            
+            private global::System.Data.DataColumn columnStartCheckout4;
+            
+            private global::System.Data.DataColumn columnEndCheckout4;
+            
+            private global::System.Data.DataColumn columnSpanDay4;
+            
+            private global::System.Data.DataColumn columnMidStartRest14;
+            
+            private global::System.Data.DataColumn columnMidEndRest14;
+            
+            private global::System.Data.DataColumn columnMidStartRest24;
+            
+            private global::System.Data.DataColumn columnMidEndRest24;
+            
+            private global::System.Data.DataColumn columnRemoveMidReset4;
+            
+            private global::System.Data.DataColumn columnRemark4;
+            
+            private global::System.Data.DataColumn columnTimeSet_Name5;
+            
+            private global::System.Data.DataColumn columnCheckin5;
+            
+            private global::System.Data.DataColumn columnCheckout5;
+            
+            private global::System.Data.DataColumn columnMustCheckin5;
+            
+            private global::System.Data.DataColumn columnMustCheckout5;
+            
+            private global::System.Data.DataColumn columnStartCheckin5;
+            
+            private global::System.Data.DataColumn columnEndCheckin5;
+            
+            private global::System.Data.DataColumn columnStartCheckout5;
+            
+            private global::System.Data.DataColumn columnEndCheckout5;
+            
+            private global::System.Data.DataColumn columnSpanDay5;
+            
+            private global::System.Data.DataColumn columnMidStartRest15;
+            
+            private global::System.Data.DataColumn columnMidEndRest15;
+            
+            private global::System.Data.DataColumn columnMidStartRest25;
+            
+            private global::System.Data.DataColumn columnMidEndRest25;
+            
+            private global::System.Data.DataColumn columnRemoveMidReset5;
+            
+            private global::System.Data.DataColumn columnRemark5;
+            
+            private RDay_ShilftScheduleRowChangeEventHandler ec;
+            
+            private RDay_ShilftScheduleRowChangeEventHandler ed;
+            
+            private RDay_ShilftScheduleRowChangeEventHandler ee;
+            
+            private RDay_ShilftScheduleRowChangeEventHandler ef;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RDay_ShilftScheduleDataTable() {
+                this.TableName = "RDay_ShilftSchedule";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal RDay_ShilftScheduleDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected RDay_ShilftScheduleDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShiftSchedule_CDColumn {
+                get {
+                    return this.columnShiftSchedule_CD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Schedule_CDColumn {
+                get {
+                    return this.columnSchedule_CD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StartDateColumn {
+                get {
+                    return this.columnStartDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsRestColumn {
+                get {
+                    return this.columnIsRest;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TimeSet_CD1Column {
+                get {
+                    return this.columnTimeSet_CD1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TimeSet_CD2Column {
+                get {
+                    return this.columnTimeSet_CD2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TimeSet_CD3Column {
+                get {
+                    return this.columnTimeSet_CD3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TimeSet_CD5Column {
+                get {
+                    return this.columnTimeSet_CD5;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TimeSet_CD4Column {
+                get {
+                    return this.columnTimeSet_CD4;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShiftSchedule_NOColumn {
+                get {
+                    return this.columnShiftSchedule_NO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TimeSet_Name1Column {
+                get {
+                    return this.columnTimeSet_Name1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Checkin1Column {
+                get {
+                    return this.columnCheckin1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Checkout1Column {
+                get {
+                    return this.columnCheckout1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MustCheckin1Column {
+                get {
+                    return this.columnMustCheckin1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MustCheckout1Column {
+                get {
+                    return this.columnMustCheckout1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StartCheckin1Column {
+                get {
+                    return this.columnStartCheckin1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EndCheckin1Column {
+                get {
+                    return this.columnEndCheckin1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StartCheckout1Column {
+                get {
+                    return this.columnStartCheckout1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EndCheckout1Column {
+                get {
+                    return this.columnEndCheckout1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SpanDay1Column {
+                get {
+                    return this.columnSpanDay1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MidStartRest11Column {
+                get {
+                    return this.columnMidStartRest11;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MidEndRest11Column {
+                get {
+                    return this.columnMidEndRest11;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MidStartRest21Column {
+                get {
+                    return this.columnMidStartRest21;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MidEndRest21Column {
+                get {
+                    return this.columnMidEndRest21;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemoveMidReset1Column {
+                get {
+                    return this.columnRemoveMidReset1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TimeSet_Name2Column {
+                get {
+                    return this.columnTimeSet_Name2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Checkin2Column {
+                get {
+                    return this.columnCheckin2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Checkout2Column {
+                get {
+                    return this.columnCheckout2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MustCheckin2Column {
+                get {
+                    return this.columnMustCheckin2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MustCheckout2Column {
+                get {
+                    return this.columnMustCheckout2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StartCheckin2Column {
+                get {
+                    return this.columnStartCheckin2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EndCheckin2Column {
+                get {
+                    return this.columnEndCheckin2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StartCheckout2Column {
+                get {
+                    return this.columnStartCheckout2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EndCheckout2Column {
+                get {
+                    return this.columnEndCheckout2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SpanDay2Column {
+                get {
+                    return this.columnSpanDay2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MidStartRest12Column {
+                get {
+                    return this.columnMidStartRest12;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MidEndRest12Column {
+                get {
+                    return this.columnMidEndRest12;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MidStartRest22Column {
+                get {
+                    return this.columnMidStartRest22;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MidEndRest22Column {
+                get {
+                    return this.columnMidEndRest22;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemoveMidReset2Column {
+                get {
+                    return this.columnRemoveMidReset2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Remark1Column {
+                get {
+                    return this.columnRemark1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Remark2Column {
+                get {
+                    return this.columnRemark2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TimeSet_Name3Column {
+                get {
+                    return this.columnTimeSet_Name3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Checkin3Column {
+                get {
+                    return this.columnCheckin3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Checkout3Column {
+                get {
+                    return this.columnCheckout3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MustCheckin3Column {
+                get {
+                    return this.columnMustCheckin3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MustCheckout3Column {
+                get {
+                    return this.columnMustCheckout3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StartCheckin3Column {
+                get {
+                    return this.columnStartCheckin3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EndCheckin3Column {
+                get {
+                    return this.columnEndCheckin3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StartCheckout3Column {
+                get {
+                    return this.columnStartCheckout3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EndCheckout3Column {
+                get {
+                    return this.columnEndCheckout3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SpanDay3Column {
+                get {
+                    return this.columnSpanDay3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MidStartRest13Column {
+                get {
+                    return this.columnMidStartRest13;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MidEndRest13Column {
+                get {
+                    return this.columnMidEndRest13;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MidStartRest23Column {
+                get {
+                    return this.columnMidStartRest23;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MidEndRest23Column {
+                get {
+                    return this.columnMidEndRest23;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemoveMidReset3Column {
+                get {
+                    return this.columnRemoveMidReset3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Remark3Column {
+                get {
+                    return this.columnRemark3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TimeSet_Name4Column {
+                get {
+                    return this.columnTimeSet_Name4;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Checkin4Column {
+                get {
+                    return this.columnCheckin4;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Checkout4Column {
+                get {
+                    return this.columnCheckout4;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MustCheckin4Column {
+                get {
+                    return this.columnMustCheckin4;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MustCheckout4Column {
+                get {
+                    return this.columnMustCheckout4;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StartCheckin4Column {
+                get {
+                    return this.columnStartCheckin4;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EndCheckin4Column {
+                get {
+                    return this.columnEndCheckin4;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StartCheckout4Column {
+                get {
+                    return this.columnStartCheckout4;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EndCheckout4Column {
+                get {
+                    return this.columnEndCheckout4;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SpanDay4Column {
+                get {
+                    return this.columnSpanDay4;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MidStartRest14Column {
+                get {
+                    return this.columnMidStartRest14;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MidEndRest14Column {
+                get {
+                    return this.columnMidEndRest14;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MidStartRest24Column {
+                get {
+                    return this.columnMidStartRest24;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MidEndRest24Column {
+                get {
+                    return this.columnMidEndRest24;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemoveMidReset4Column {
+                get {
+                    return this.columnRemoveMidReset4;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Remark4Column {
+                get {
+                    return this.columnRemark4;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TimeSet_Name5Column {
+                get {
+                    return this.columnTimeSet_Name5;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Checkin5Column {
+                get {
+                    return this.columnCheckin5;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Checkout5Column {
+                get {
+                    return this.columnCheckout5;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MustCheckin5Column {
+                get {
+                    return this.columnMustCheckin5;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MustCheckout5Column {
+                get {
+                    return this.columnMustCheckout5;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StartCheckin5Column {
+                get {
+                    return this.columnStartCheckin5;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EndCheckin5Column {
+                get {
+                    return this.columnEndCheckin5;
+                }
+            }
+            
             
             /// <summary>
             /// Each column property returns the field cached by InitVars. It stays null until
@@ -404,6 +1456,280 @@ namespace TALLENEX.NET.DataEntity {
                 this.columnRemoveMidReset5 = base.Columns["RemoveMidReset5"];
                 this.columnRemark5 = base.Columns["Remark5"];
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnShiftSchedule_CD = new global::System.Data.DataColumn("ShiftSchedule_CD", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnShiftSchedule_CD);
+                this.columnSchedule_CD = new global::System.Data.DataColumn("Schedule_CD", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSchedule_CD);
+                this.columnStartDate = new global::System.Data.DataColumn("StartDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStartDate);
+                this.columnIsRest = new global::System.Data.DataColumn("IsRest", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsRest);
+                this.columnTimeSet_CD1 = new global::System.Data.DataColumn("TimeSet_CD1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTimeSet_CD1);
+                this.columnTimeSet_CD2 = new global::System.Data.DataColumn("TimeSet_CD2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTimeSet_CD2);
+                this.columnTimeSet_CD3 = new global::System.Data.DataColumn("TimeSet_CD3", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTimeSet_CD3);
+                this.columnTimeSet_CD5 = new global::System.Data.DataColumn("TimeSet_CD5", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTimeSet_CD5);
+                this.columnTimeSet_CD4 = new global::System.Data.DataColumn("TimeSet_CD4", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTimeSet_CD4);
+                this.columnShiftSchedule_NO = new global::System.Data.DataColumn("ShiftSchedule_NO", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnShiftSchedule_NO);
+                this.columnTimeSet_Name1 = new global::System.Data.DataColumn("TimeSet_Name1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTimeSet_Name1);
+                this.columnCheckin1 = new global::System.Data.DataColumn("Checkin1", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCheckin1);
+                this.columnCheckout1 = new global::System.Data.DataColumn("Checkout1", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCheckout1);
+                this.columnMustCheckin1 = new global::System.Data.DataColumn("MustCheckin1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMustCheckin1);
+                this.columnMustCheckout1 = new global::System.Data.DataColumn("MustCheckout1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMustCheckout1);
+                this.columnStartCheckin1 = new global::System.Data.DataColumn("StartCheckin1", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStartCheckin1);
+                this.columnEndCheckin1 = new global::System.Data.DataColumn("EndCheckin1", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEndCheckin1);
+                this.columnStartCheckout1 = new global::System.Data.DataColumn("StartCheckout1", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStartCheckout1);
+                this.columnEndCheckout1 = new global::System.Data.DataColumn("EndCheckout1", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEndCheckout1);
+                this.columnSpanDay1 = new global::System.Data.DataColumn("SpanDay1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSpanDay1);
+                this.columnMidStartRest11 = new global::System.Data.DataColumn("MidStartRest11", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMidStartRest11);
+                this.columnMidEndRest11 = new global::System.Data.DataColumn("MidEndRest11", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMidEndRest11);
+                this.columnMidStartRest21 = new global::System.Data.DataColumn("MidStartRest21", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMidStartRest21);
+                this.columnMidEndRest21 = new global::System.Data.DataColumn("MidEndRest21", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMidEndRest21);
+                this.columnRemoveMidReset1 = new global::System.Data.DataColumn("RemoveMidReset1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemoveMidReset1);
+                this.columnTimeSet_Name2 = new global::System.Data.DataColumn("TimeSet_Name2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTimeSet_Name2);
+                this.columnCheckin2 = new global::System.Data.DataColumn("Checkin2", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCheckin2);
+                this.columnCheckout2 = new global::System.Data.DataColumn("Checkout2", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCheckout2);
+                this.columnMustCheckin2 = new global::System.Data.DataColumn("MustCheckin2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMustCheckin2);
+                this.columnMustCheckout2 = new global::System.Data.DataColumn("MustCheckout2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMustCheckout2);
+                this.columnStartCheckin2 = new global::System.Data.DataColumn("StartCheckin2", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStartCheckin2);
+                this.columnEndCheckin2 = new global::System.Data.DataColumn("EndCheckin2", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEndCheckin2);
+                this.columnStartCheckout2 = new global::System.Data.DataColumn("StartCheckout2", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStartCheckout2);
+                this.columnEndCheckout2 = new global::System.Data.DataColumn("EndCheckout2", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEndCheckout2);
+                this.columnSpanDay2 = new global::System.Data.DataColumn("SpanDay2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSpanDay2);
+                this.columnMidStartRest12 = new global::System.Data.DataColumn("MidStartRest12", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMidStartRest12);
+                this.columnMidEndRest12 = new global::System.Data.DataColumn("MidEndRest12", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMidEndRest12);
+                this.columnMidStartRest22 = new global::System.Data.DataColumn("MidStartRest22", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMidStartRest22);
+                this.columnMidEndRest22 = new global::System.Data.DataColumn("MidEndRest22", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMidEndRest22);
+                this.columnRemoveMidReset2 = new global::System.Data.DataColumn("RemoveMidReset2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemoveMidReset2);
+                this.columnRemark1 = new global::System.Data.DataColumn("Remark1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemark1);
+                this.columnRemark2 = new global::System.Data.DataColumn("Remark2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemark2);
+                this.columnTimeSet_Name3 = new global::System.Data.DataColumn("TimeSet_Name3", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTimeSet_Name3);
+                this.columnCheckin3 = new global::System.Data.DataColumn("Checkin3", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCheckin3);
+                this.columnCheckout3 = new global::System.Data.DataColumn("Checkout3", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCheckout3);
+                this.columnMustCheckin3 = new global::System.Data.DataColumn("MustCheckin3", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMustCheckin3);
+                this.columnMustCheckout3 = new global::System.Data.DataColumn("MustCheckout3", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMustCheckout3);
+                this.columnStartCheckin3 = new global::System.Data.DataColumn("StartCheckin3", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStartCheckin3);
+                this.columnEndCheckin3 = new global::System.Data.DataColumn("EndCheckin3", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEndCheckin3);
+                this.columnStartCheckout3 = new global::System.Data.DataColumn("StartCheckout3", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStartCheckout3);
+                this.columnEndCheckout3 = new global::System.Data.DataColumn("EndCheckout3", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEndCheckout3);
+                this.columnSpanDay3 = new global::System.Data.DataColumn("SpanDay3", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSpanDay3);
+                this.columnMidStartRest13 = new global::System.Data.DataColumn("MidStartRest13", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMidStartRest13);
+                this.columnMidEndRest13 = new global::System.Data.DataColumn("MidEndRest13", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMidEndRest13);
+                this.columnMidStartRest23 = new global::System.Data.DataColumn("MidStartRest23", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMidStartRest23);
+                this.columnMidEndRest23 = new global::System.Data.DataColumn("MidEndRest23", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMidEndRest23);
+                this.columnRemoveMidReset3 = new global::System.Data.DataColumn("RemoveMidReset3", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemoveMidReset3);
+                this.columnRemark3 = new global::System.Data.DataColumn("Remark3", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemark3);
+                this.columnTimeSet_Name4 = new global::System.Data.DataColumn("TimeSet_Name4", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTimeSet_Name4);
+                this.columnCheckin4 = new global::System.Data.DataColumn("Checkin4", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCheckin4);
+                this.columnCheckout4 = new global::System.Data.DataColumn("Checkout4", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCheckout4);
+                this.columnMustCheckin4 = new global::System.Data.DataColumn("MustCheckin4", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMustCheckin4);
+                this.columnMustCheckout4 = new global::System.Data.DataColumn("MustCheckout4", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMustCheckout4);
+                this.columnStartCheckin4 = new global::System.Data.DataColumn("StartCheckin4", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStartCheckin4);
+                this.columnEndCheckin4 = new global::System.Data.DataColumn("EndCheckin4", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEndCheckin4);
+                this.columnStartCheckout4 = new global::System.Data.DataColumn("StartCheckout4", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStartCheckout4);
+                this.columnEndCheckout4 = new global::System.Data.DataColumn("EndCheckout4", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEndCheckout4);
+                this.columnSpanDay4 = new global::System.Data.DataColumn("SpanDay4", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSpanDay4);
+                this.columnMidStartRest14 = new global::System.Data.DataColumn("MidStartRest14", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMidStartRest14);
+                this.columnMidEndRest14 = new global::System.Data.DataColumn("MidEndRest14", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMidEndRest14);
+                this.columnMidStartRest24 = new global::System.Data.DataColumn("MidStartRest24", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMidStartRest24);
+                this.columnMidEndRest24 = new global::System.Data.DataColumn("MidEndRest24", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMidEndRest24);
+                this.columnRemoveMidReset4 = new global::System.Data.DataColumn("RemoveMidReset4", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemoveMidReset4);
+                this.columnRemark4 = new global::System.Data.DataColumn("Remark4", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemark4);
+                this.columnTimeSet_Name5 = new global::System.Data.DataColumn("TimeSet_Name5", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTimeSet_Name5);
+                this.columnCheckin5 = new global::System.Data.DataColumn("Checkin5", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCheckin5);
+                this.columnCheckout5 = new global::System.Data.DataColumn("Checkout5", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCheckout5);
+                this.columnMustCheckin5 = new global::System.Data.DataColumn("MustCheckin5", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMustCheckin5);
+                this.columnMustCheckout5 = new global::System.Data.DataColumn("MustCheckout5", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMustCheckout5);
+                this.columnStartCheckin5 = new global::System.Data.DataColumn("StartCheckin5", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStartCheckin5);
+                this.columnEndCheckin5 = new global::System.Data.DataColumn("EndCheckin5", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEndCheckin5);
+                this.columnStartCheckout5 = new global::System.Data.DataColumn("StartCheckout5", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStartCheckout5);
+                this.columnEndCheckout5 = new global::System.Data.DataColumn("EndCheckout5", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEndCheckout5);
+                this.columnSpanDay5 = new global::System.Data.DataColumn("SpanDay5", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSpanDay5);
+                this.columnMidStartRest15 = new global::System.Data.DataColumn("MidStartRest15", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMidStartRest15);
+                this.columnMidEndRest15 = new global::System.Data.DataColumn("MidEndRest15", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMidEndRest15);
+                this.columnMidStartRest25 = new global::System.Data.DataColumn("MidStartRest25", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMidStartRest25);
+                this.columnMidEndRest25 = new global::System.Data.DataColumn("MidEndRest25", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMidEndRest25);
+                this.columnRemoveMidReset5 = new global::System.Data.DataColumn("RemoveMidReset5", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemoveMidReset5);
+                this.columnRemark5 = new global::System.Data.DataColumn("Remark5", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemark5);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnShiftSchedule_CD}, true));
+                this.columnShiftSchedule_CD.AllowDBNull = false;
+                this.columnShiftSchedule_CD.Unique = true;
+                this.columnShiftSchedule_CD.MaxLength = 50;
+                this.columnSchedule_CD.MaxLength = 50;
+                this.columnIsRest.MaxLength = 2;
+                this.columnTimeSet_CD1.MaxLength = 50;
+                this.columnTimeSet_CD2.MaxLength = 50;
+                this.columnTimeSet_CD3.MaxLength = 50;
+                this.columnTimeSet_CD5.MaxLength = 50;
+                this.columnTimeSet_CD4.MaxLength = 50;
+                this.columnTimeSet_Name1.MaxLength = 30;
+                this.columnMustCheckin1.MaxLength = 2;
+                this.columnMustCheckout1.MaxLength = 2;
+                this.columnSpanDay1.MaxLength = 2;
+                this.columnRemoveMidReset1.MaxLength = 2;
+                this.columnTimeSet_Name2.MaxLength = 30;
+                this.columnMustCheckin2.MaxLength = 2;
+                this.columnMustCheckout2.MaxLength = 2;
+                this.columnSpanDay2.MaxLength = 2;
+                this.columnRemoveMidReset2.MaxLength = 2;
+                this.columnRemark1.MaxLength = 400;
+                this.columnRemark2.MaxLength = 400;
+                this.columnTimeSet_Name3.MaxLength = 30;
+                this.columnMustCheckin3.MaxLength = 2;
+                this.columnMustCheckout3.MaxLength = 2;
+                this.columnSpanDay3.MaxLength = 2;
+                this.columnRemoveMidReset3.MaxLength = 2;
+                this.columnRemark3.MaxLength = 400;
+                this.columnTimeSet_Name4.MaxLength = 30;
+                this.columnMustCheckin4.MaxLength = 2;
+                this.columnMustCheckout4.MaxLength = 2;
+                this.columnSpanDay4.MaxLength = 2;
+                this.columnRemoveMidReset4.MaxLength = 2;
+                this.columnRemark4.MaxLength = 400;
+                this.columnTimeSet_Name5.MaxLength = 30;
+                this.columnMustCheckin5.MaxLength = 2;
+                this.columnMustCheckout5.MaxLength = 2;
+                this.columnSpanDay5.MaxLength = 2;
+                this.columnRemoveMidReset5.MaxLength = 2;
+                this.columnRemark5.MaxLength = 400;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RDay_ShilftScheduleRow NewRDay_ShilftScheduleRow() {
+                return ((RDay_ShilftScheduleRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new RDay_ShilftScheduleRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(RDay_ShilftScheduleRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.ed != null)) {
+                    this.ed(this, new RDay_ShilftScheduleRowChangeEvent(((RDay_ShilftScheduleRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.ec != null)) {
+                    this.ec(this, new RDay_ShilftScheduleRowChangeEvent(((RDay_ShilftScheduleRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.ef != null)) {
+                    this.ef(this, new RDay_ShilftScheduleRowChangeEvent(((RDay_ShilftScheduleRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.ee != null)) {
+                    this.ee(this, new RDay_ShilftScheduleRowChangeEvent(((RDay_ShilftScheduleRow)(e.Row)), e.Action));
+                }
+            }
+            
         }
     }
 }
