@@ -69,9 +69,8 @@ namespace EasyMR.Base
         /// <returns>实际的值</returns>
         public static object ValueOfCol(object val)
         {
-            // If val is null, "val is string" is false, so the null check inside never fires and
-            // null falls through to the final return unchanged.
-            if (val is string)
+            // Null takes the string branch, where it becomes DBNull.
+            if (val is string || val == null)
             {
                 if (val == null)
                 {
@@ -108,7 +107,7 @@ namespace EasyMR.Base
         /// <returns>实际的值</returns>
         public static object ValueOfCol(object val, int length)
         {
-            if (val is string)
+            if (val is string || val == null)
             {
                 if (val == null)
                 {

@@ -108,9 +108,9 @@ namespace EasyMR.Base
                     return;
                 }
 
-                // The "d" format follows the current culture, so the file name, and ReadLog's
-                // lookup, change with the culture setting.
-                string strFilePath = LogDir + DateTime.Now.ToString("d") + ".txt";
+                // The file is named by the fixed "yyyy-M-d" pattern, the same as ReadLog's lookup, so
+                // no culture's date separator can point it into a folder.
+                string strFilePath = LogDir + DateTime.Now.ToString("yyyy-M-d") + ".txt";
                 StreamWriter hFile = File.AppendText(strFilePath);
                 string strTemp = LogRowHeader;
                 hFile.WriteLine(strTemp);
@@ -146,7 +146,7 @@ namespace EasyMR.Base
         {
             // A missing file throws, is logged as an error, and returns null rather than an empty
             // table.
-            string strFilePath = LogDir + date.ToString("d") + ".txt";
+            string strFilePath = LogDir + date.ToString("yyyy-M-d") + ".txt";
             try
             {
                 StreamReader hFile = File.OpenText(strFilePath);
@@ -196,9 +196,8 @@ namespace EasyMR.Base
                         }
                         else
                         {
-                            // Joins lines with "\n\r", not the original "\r\n", so multi-line
-                            // content does not match the file byte for byte.
-                            drNew[SysCacheLog.COL_CONTEND] = drNew[SysCacheLog.COL_CONTEND].ToString() + "\n\r" + strLine;
+                            // Joins lines with "\r\n", as WriteLog joined them.
+                            drNew[SysCacheLog.COL_CONTEND] = drNew[SysCacheLog.COL_CONTEND].ToString() + "\r\n" + strLine;
                         }
 
                     }
