@@ -1064,7 +1064,6 @@ namespace TALLENEX.NET.DataEntity {
                 }
             }
             
-            
             /// <summary>
             /// Each column property returns the field cached by InitVars. It stays null until
             /// InitVars has run on this instance.
@@ -1729,7 +1728,6 @@ namespace TALLENEX.NET.DataEntity {
                     this.ee(this, new RDay_ShilftScheduleRowChangeEvent(((RDay_ShilftScheduleRow)(e.Row)), e.Action));
                 }
             }
-            
         }
     }
 }

@@ -981,7 +981,6 @@ namespace TALLENEX.NET.DataEntity {
                 this.columnTimeSet_CD5 = base.Columns["TimeSet_CD5"];
             }
             
-
             /// <summary>
             /// Builds the table schema. The order of Columns.Add fixes each column's ordinal, so
             /// positional access such as ItemArray or reader-based filling depends on it. Do not
