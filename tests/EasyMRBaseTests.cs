@@ -207,8 +207,9 @@ namespace Tests
             long after = DateTime.Now.ToFileTime();
             Assert.InRange(unchecked((uint)(id - (int)before)), 0u, (uint)(after - before));
 
-            double seconds = (DateTime.Now - new DateTime(2000, 1, 1)).TotalSeconds;
-            Assert.InRange((double)ID.GetUInt, seconds - 2, seconds);
+            uint seconds = ID.GetUInt;
+            double now = (DateTime.Now - new DateTime(2000, 1, 1)).TotalSeconds;
+            Assert.InRange(seconds, now - 2, now);
         }
     }
 }
