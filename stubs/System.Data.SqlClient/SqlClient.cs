@@ -17,8 +17,9 @@ namespace System.Data.SqlClient
     {
     }
 
-    /// <summary>A command parameter. SQLite takes its type from the value, so the SQL Server
-    /// type, precision, scale and XML schema arguments have nothing to set.</summary>
+    /// <summary>A command parameter. SQLite takes its type from the value: the SQL Server type
+    /// only decides whether the size applies, and precision, scale and the XML schema arguments
+    /// have nothing to set.</summary>
     public class SqlParameter : SqliteParameter
     {
         public SqlParameter(string parameterName, SqlDbType dbType, int size, ParameterDirection direction, byte precision, byte scale, string sourceColumn, DataRowVersion sourceVersion, bool sourceColumnNullMapping, object value, string xmlSchemaCollectionDatabase, string xmlSchemaCollectionOwningSchema, string xmlSchemaCollectionName)
