@@ -146,6 +146,26 @@ namespace Tests
         }
 
         [Fact]
+        public void ThrowingSubscriberLosesNoRecord()
+        {
+            LogedEventHandler handler = data => { throw new InvalidOperationException("subscriber"); };
+            SysLog.LogedEvent += handler;
+            try
+            {
+                SysLog.WriteLog("seen by a throwing subscriber");
+            }
+            finally
+            {
+                SysLog.LogedEvent -= handler;
+                SysLog.Status = LogMonitorStatus.Working;
+            }
+            SysLog.WriteLog("after the throwing subscriber");
+            DataTable log = SysLog.ReadLog(DateTime.Today);
+            Assert.Equal(new[] { "seen by a throwing subscriber", "after the throwing subscriber" }, log.Rows.Cast<DataRow>().Skip(log.Rows.Count - 2).Select(r => r[SysCacheLog.COL_CONTEND]));
+            Assert.Equal(LogMonitorStatus.Working, SysLog.Status);
+        }
+
+        [Fact]
         public void StoppedLogWritesNothing()
         {
             SysLog.WriteLog("before stop");

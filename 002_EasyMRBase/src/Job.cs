@@ -195,9 +195,10 @@ namespace EasyMR.Base
             }
             catch (Exception ex)
             {
-                // key stays null if the failure happened before dequeue. Only the message goes to
-                // subscribers and nothing is logged.
+                // key stays null if the failure happened before dequeue. The message goes to
+                // subscribers and the whole exception to the log.
                 OnJobRunErrorEvent(this, key, ex.Message);
+                SysLog.WriteLog(ex);
             }
         }
 

@@ -111,7 +111,7 @@ namespace EasyMR.Base
                 // The file is named by the fixed "yyyy-M-d" pattern, the same as ReadLog's lookup, so
                 // no culture's date separator can point it into a folder.
                 string strFilePath = LogDir + DateTime.Now.ToString("yyyy-M-d") + ".txt";
-                StreamWriter hFile = File.AppendText(strFilePath);
+                using StreamWriter hFile = File.AppendText(strFilePath);
                 string strTemp = LogRowHeader;
                 hFile.WriteLine(strTemp);
                 DateTime dtNow = DateTime.Now;
@@ -119,11 +119,10 @@ namespace EasyMR.Base
                 hFile.WriteLine("LogType:" + logType.ToString());
                 hFile.WriteLine(message);
                 // Subscribers are called under the open file before it is flushed; an exception
-                // from one lands in the catch below and the file handle stays open.
+                // from one lands in the catch below after the file has been flushed and closed.
                 OnLogedEvent(new LogedData(message, logType, dtNow));
                 hFile.Flush();
                 hFile.Close();
-                hFile = null;
             }
             catch
             {
@@ -149,7 +148,7 @@ namespace EasyMR.Base
             string strFilePath = LogDir + date.ToString("yyyy-M-d") + ".txt";
             try
             {
-                StreamReader hFile = File.OpenText(strFilePath);
+                using StreamReader hFile = File.OpenText(strFilePath);
                 DataTable dtbLog = SysCacheLog.Table;
 
                 string strLine = "";
