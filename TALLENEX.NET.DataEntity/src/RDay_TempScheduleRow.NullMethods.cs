@@ -1,3 +1,5 @@
+#pragma warning disable 1591
+
 namespace TALLENEX.NET.DataEntity {
     
     
@@ -5,19 +7,452 @@ namespace TALLENEX.NET.DataEntity {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class DSRDay : global::System.Data.DataSet {
-        public delegate void RDay_ShilftScheduleRowChangeEventHandler(object sender, RDay_ShilftScheduleRowChangeEvent e);
-
-        public delegate void RDay_SpecialScheduleRowChangeEventHandler(object sender, RDay_SpecialScheduleRowChangeEvent e);
-
-        public delegate void RDay_TempScheduleRowChangeEventHandler(object sender, RDay_TempScheduleRowChangeEvent e);
-
-        public delegate void R_DayRowChangeEventHandler(object sender, R_DayRowChangeEvent e);
-
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class RDay_TempScheduleRow : global::System.Data.DataRow {
-
+            /// <summary>
+            /// This is the only non-throwing way to learn whether TimeSet_Name1 is set, so call it
+            /// before the getter. IsNull reads the row's current record, so on a deleted row it
+            /// throws instead of answering. DebuggerNonUserCode makes the debugger step over these
+            /// members when Just My Code is on.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTimeSet_Name1Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.TimeSet_Name1Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTimeSet_Name1Null() {
+                // Convert.DBNull is the same object as DBNull.Value. Writing it throws
+                // NoNullAllowedException if the column's AllowDBNull is false. Otherwise it goes
+                // through the same change events and row-state update as the property setter.
+                this[this.tableRDay_TempSchedule.TimeSet_Name1Column] = global::System.Convert.DBNull;
+            }
+            
+            /// <summary>
+            /// For DateTime columns this test is the only safe read guard, since the Checkin1
+            /// getter cannot return an empty value.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCheckin1Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.Checkin1Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCheckin1Null() {
+                // This is needed because the Checkin1 setter takes a non-nullable DateTime and
+                // cannot store DBNull. It is the only way shown to return Checkin1 to the unset
+                // state.
+                this[this.tableRDay_TempSchedule.Checkin1Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCheckout1Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.Checkout1Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCheckout1Null() {
+                this[this.tableRDay_TempSchedule.Checkout1Column] = global::System.Convert.DBNull;
+            }
+            
+            /// <summary>
+            /// This reports only whether the flag cell is DBNull. A cell holding any text, whatever
+            /// it says, returns false.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMustCheckin1Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.MustCheckin1Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMustCheckin1Null() {
+                this[this.tableRDay_TempSchedule.MustCheckin1Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMustCheckout1Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.MustCheckout1Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMustCheckout1Null() {
+                this[this.tableRDay_TempSchedule.MustCheckout1Column] = global::System.Convert.DBNull;
+            }
+            
+            /// <summary>
+            /// The four window bounds of slot 1 (StartCheckin1, EndCheckin1, StartCheckout1,
+            /// EndCheckout1) are tested and cleared one at a time. Clearing a whole window takes
+            /// four calls, and nothing here keeps the four in step.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStartCheckin1Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.StartCheckin1Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStartCheckin1Null() {
+                this[this.tableRDay_TempSchedule.StartCheckin1Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEndCheckin1Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.EndCheckin1Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEndCheckin1Null() {
+                // Clearing EndCheckin1 alone leaves StartCheckin1 set, so a half-open window can
+                // exist in the row.
+                this[this.tableRDay_TempSchedule.EndCheckin1Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStartCheckout1Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.StartCheckout1Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStartCheckout1Null() {
+                this[this.tableRDay_TempSchedule.StartCheckout1Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEndCheckout1Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.EndCheckout1Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEndCheckout1Null() {
+                this[this.tableRDay_TempSchedule.EndCheckout1Column] = global::System.Convert.DBNull;
+            }
+            
+            /// <summary>
+            /// This is true only for DBNull. After it returns false, the SpanDay1 getter will not
+            /// throw for a null cell.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSpanDay1Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.SpanDay1Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSpanDay1Null() {
+                this[this.tableRDay_TempSchedule.SpanDay1Column] = global::System.Convert.DBNull;
+            }
+            
+            /// <summary>
+            /// A rest's start and end are cleared by separate calls. Clearing only one leaves a
+            /// half-set rest whose other end still reads back normally.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMidStartRest11Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.MidStartRest11Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMidStartRest11Null() {
+                this[this.tableRDay_TempSchedule.MidStartRest11Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMidEndRest11Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.MidEndRest11Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMidEndRest11Null() {
+                this[this.tableRDay_TempSchedule.MidEndRest11Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMidStartRest21Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.MidStartRest21Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMidStartRest21Null() {
+                this[this.tableRDay_TempSchedule.MidStartRest21Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMidEndRest21Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.MidEndRest21Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMidEndRest21Null() {
+                this[this.tableRDay_TempSchedule.MidEndRest21Column] = global::System.Convert.DBNull;
+            }
+            
+            /// <summary>
+            /// This must be checked before RemoveMidReset1 is read. Clearing it with
+            /// SetRemoveMidReset1Null leaves the slot's rest times untouched.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRemoveMidReset1Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.RemoveMidReset1Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRemoveMidReset1Null() {
+                this[this.tableRDay_TempSchedule.RemoveMidReset1Column] = global::System.Convert.DBNull;
+            }
+            
+            /// <summary>
+            /// The slot-2 methods mirror slot 1 column for column. A column added to one slot's set
+            /// needs its pair added for every other slot to keep the row uniform.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTimeSet_Name2Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.TimeSet_Name2Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTimeSet_Name2Null() {
+                this[this.tableRDay_TempSchedule.TimeSet_Name2Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCheckin2Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.Checkin2Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCheckin2Null() {
+                this[this.tableRDay_TempSchedule.Checkin2Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCheckout2Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.Checkout2Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCheckout2Null() {
+                this[this.tableRDay_TempSchedule.Checkout2Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMustCheckin2Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.MustCheckin2Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMustCheckin2Null() {
+                this[this.tableRDay_TempSchedule.MustCheckin2Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMustCheckout2Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.MustCheckout2Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMustCheckout2Null() {
+                this[this.tableRDay_TempSchedule.MustCheckout2Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStartCheckin2Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.StartCheckin2Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStartCheckin2Null() {
+                this[this.tableRDay_TempSchedule.StartCheckin2Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEndCheckin2Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.EndCheckin2Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEndCheckin2Null() {
+                this[this.tableRDay_TempSchedule.EndCheckin2Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStartCheckout2Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.StartCheckout2Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStartCheckout2Null() {
+                this[this.tableRDay_TempSchedule.StartCheckout2Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEndCheckout2Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.EndCheckout2Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEndCheckout2Null() {
+                this[this.tableRDay_TempSchedule.EndCheckout2Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSpanDay2Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.SpanDay2Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSpanDay2Null() {
+                this[this.tableRDay_TempSchedule.SpanDay2Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMidStartRest12Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.MidStartRest12Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMidStartRest12Null() {
+                // The second digit 2 ties this rest to slot 2, the same as Checkin2 and Checkout2.
+                this[this.tableRDay_TempSchedule.MidStartRest12Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMidEndRest12Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.MidEndRest12Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMidEndRest12Null() {
+                this[this.tableRDay_TempSchedule.MidEndRest12Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMidStartRest22Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.MidStartRest22Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMidStartRest22Null() {
+                this[this.tableRDay_TempSchedule.MidStartRest22Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMidEndRest22Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.MidEndRest22Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMidEndRest22Null() {
+                this[this.tableRDay_TempSchedule.MidEndRest22Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRemoveMidReset2Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.RemoveMidReset2Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRemoveMidReset2Null() {
+                this[this.tableRDay_TempSchedule.RemoveMidReset2Column] = global::System.Convert.DBNull;
+            }
+            
+            /// <summary>
+            /// Remark1 and Remark2 are nullable text. A DBNull remark and a stored one are distinct
+            /// states, and only this test tells them apart without an exception.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRemark1Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.Remark1Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRemark1Null() {
+                this[this.tableRDay_TempSchedule.Remark1Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRemark2Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.Remark2Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRemark2Null() {
+                this[this.tableRDay_TempSchedule.Remark2Column] = global::System.Convert.DBNull;
+            }
+            
+            /// <summary>
+            /// The slot-3 pairs follow the same pattern: Is…Null never throws for a live row, and
+            /// Set…Null writes DBNull subject to the column's AllowDBNull.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTimeSet_Name3Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.TimeSet_Name3Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTimeSet_Name3Null() {
+                this[this.tableRDay_TempSchedule.TimeSet_Name3Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCheckin3Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.Checkin3Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCheckin3Null() {
+                this[this.tableRDay_TempSchedule.Checkin3Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCheckout3Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.Checkout3Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCheckout3Null() {
+                this[this.tableRDay_TempSchedule.Checkout3Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMustCheckin3Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.MustCheckin3Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMustCheckin3Null() {
+                this[this.tableRDay_TempSchedule.MustCheckin3Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMustCheckout3Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.MustCheckout3Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMustCheckout3Null() {
+                this[this.tableRDay_TempSchedule.MustCheckout3Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStartCheckin3Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.StartCheckin3Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStartCheckin3Null() {
+                this[this.tableRDay_TempSchedule.StartCheckin3Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEndCheckin3Null() {
+                return this.IsNull(this.tableRDay_TempSchedule.EndCheckin3Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEndCheckin3Null() {
+                this[this.tableRDay_TempSchedule.EndCheckin3Column] = global::System.Convert.DBNull;
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStartCheckout3Null() {
                 return this.IsNull(this.tableRDay_TempSchedule.StartCheckout3Column);
@@ -508,121 +943,7 @@ namespace TALLENEX.NET.DataEntity {
                 this[this.tableRDay_TempSchedule.TimeSet_CD5Column] = global::System.Convert.DBNull;
             }
         }
-        
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class RDay_ShilftScheduleRowChangeEvent : global::System.EventArgs {
-            private RDay_ShilftScheduleRow eventRow;
-            private global::System.Data.DataRowAction eventAction;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public RDay_ShilftScheduleRowChangeEvent(RDay_ShilftScheduleRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public RDay_ShilftScheduleRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class RDay_SpecialScheduleRowChangeEvent : global::System.EventArgs {
-            private RDay_SpecialScheduleRow eventRow;
-            private global::System.Data.DataRowAction eventAction;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public RDay_SpecialScheduleRowChangeEvent(RDay_SpecialScheduleRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public RDay_SpecialScheduleRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class RDay_TempScheduleRowChangeEvent : global::System.EventArgs {
-            private RDay_TempScheduleRow eventRow;
-            private global::System.Data.DataRowAction eventAction;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public RDay_TempScheduleRowChangeEvent(RDay_TempScheduleRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public RDay_TempScheduleRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class R_DayRowChangeEvent : global::System.EventArgs {
-            private R_DayRow eventRow;
-            private global::System.Data.DataRowAction eventAction;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public R_DayRowChangeEvent(R_DayRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public R_DayRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
     }
 }
+
+#pragma warning restore 1591

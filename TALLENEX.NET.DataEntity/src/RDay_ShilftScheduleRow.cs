@@ -1,7 +1,575 @@
+#pragma warning disable 1591
+
 namespace TALLENEX.NET.DataEntity {
     using System;
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
     public partial class DSRDay : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class RDay_ShilftScheduleRow : global::System.Data.DataRow {
+            private RDay_ShilftScheduleDataTable tableRDay_ShilftSchedule;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal RDay_ShilftScheduleRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableRDay_ShilftSchedule = ((RDay_ShilftScheduleDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ShiftSchedule_CD {
+                get {
+                    return ((string)(this[this.tableRDay_ShilftSchedule.ShiftSchedule_CDColumn]));
+                }
+                set {
+                    this[this.tableRDay_ShilftSchedule.ShiftSchedule_CDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Schedule_CD {
+                get {
+                    try {
+                        return ((string)(this[this.tableRDay_ShilftSchedule.Schedule_CDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“RDay_ShilftSchedule”中列“Schedule_CD”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableRDay_ShilftSchedule.Schedule_CDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime StartDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableRDay_ShilftSchedule.StartDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“RDay_ShilftSchedule”中列“StartDate”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableRDay_ShilftSchedule.StartDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string IsRest {
+                get {
+                    try {
+                        return ((string)(this[this.tableRDay_ShilftSchedule.IsRestColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“RDay_ShilftSchedule”中列“IsRest”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableRDay_ShilftSchedule.IsRestColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TimeSet_CD1 {
+                get {
+                    try {
+                        return ((string)(this[this.tableRDay_ShilftSchedule.TimeSet_CD1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“RDay_ShilftSchedule”中列“TimeSet_CD1”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableRDay_ShilftSchedule.TimeSet_CD1Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TimeSet_CD2 {
+                get {
+                    try {
+                        return ((string)(this[this.tableRDay_ShilftSchedule.TimeSet_CD2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“RDay_ShilftSchedule”中列“TimeSet_CD2”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableRDay_ShilftSchedule.TimeSet_CD2Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TimeSet_CD3 {
+                get {
+                    try {
+                        return ((string)(this[this.tableRDay_ShilftSchedule.TimeSet_CD3Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“RDay_ShilftSchedule”中列“TimeSet_CD3”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableRDay_ShilftSchedule.TimeSet_CD3Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TimeSet_CD5 {
+                get {
+                    try {
+                        return ((string)(this[this.tableRDay_ShilftSchedule.TimeSet_CD5Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“RDay_ShilftSchedule”中列“TimeSet_CD5”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableRDay_ShilftSchedule.TimeSet_CD5Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TimeSet_CD4 {
+                get {
+                    try {
+                        return ((string)(this[this.tableRDay_ShilftSchedule.TimeSet_CD4Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“RDay_ShilftSchedule”中列“TimeSet_CD4”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableRDay_ShilftSchedule.TimeSet_CD4Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ShiftSchedule_NO {
+                get {
+                    try {
+                        return ((int)(this[this.tableRDay_ShilftSchedule.ShiftSchedule_NOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“RDay_ShilftSchedule”中列“ShiftSchedule_NO”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableRDay_ShilftSchedule.ShiftSchedule_NOColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TimeSet_Name1 {
+                get {
+                    try {
+                        return ((string)(this[this.tableRDay_ShilftSchedule.TimeSet_Name1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“RDay_ShilftSchedule”中列“TimeSet_Name1”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableRDay_ShilftSchedule.TimeSet_Name1Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime Checkin1 {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableRDay_ShilftSchedule.Checkin1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“RDay_ShilftSchedule”中列“Checkin1”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableRDay_ShilftSchedule.Checkin1Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime Checkout1 {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableRDay_ShilftSchedule.Checkout1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“RDay_ShilftSchedule”中列“Checkout1”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableRDay_ShilftSchedule.Checkout1Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string MustCheckin1 {
+                get {
+                    try {
+                        return ((string)(this[this.tableRDay_ShilftSchedule.MustCheckin1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“RDay_ShilftSchedule”中列“MustCheckin1”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableRDay_ShilftSchedule.MustCheckin1Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string MustCheckout1 {
+                get {
+                    try {
+                        return ((string)(this[this.tableRDay_ShilftSchedule.MustCheckout1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“RDay_ShilftSchedule”中列“MustCheckout1”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableRDay_ShilftSchedule.MustCheckout1Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime StartCheckin1 {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableRDay_ShilftSchedule.StartCheckin1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“RDay_ShilftSchedule”中列“StartCheckin1”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableRDay_ShilftSchedule.StartCheckin1Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime EndCheckin1 {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableRDay_ShilftSchedule.EndCheckin1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“RDay_ShilftSchedule”中列“EndCheckin1”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableRDay_ShilftSchedule.EndCheckin1Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime StartCheckout1 {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableRDay_ShilftSchedule.StartCheckout1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“RDay_ShilftSchedule”中列“StartCheckout1”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableRDay_ShilftSchedule.StartCheckout1Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime EndCheckout1 {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableRDay_ShilftSchedule.EndCheckout1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“RDay_ShilftSchedule”中列“EndCheckout1”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableRDay_ShilftSchedule.EndCheckout1Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SpanDay1 {
+                get {
+                    try {
+                        return ((string)(this[this.tableRDay_ShilftSchedule.SpanDay1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“RDay_ShilftSchedule”中列“SpanDay1”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableRDay_ShilftSchedule.SpanDay1Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime MidStartRest11 {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableRDay_ShilftSchedule.MidStartRest11Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“RDay_ShilftSchedule”中列“MidStartRest11”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableRDay_ShilftSchedule.MidStartRest11Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime MidEndRest11 {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableRDay_ShilftSchedule.MidEndRest11Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“RDay_ShilftSchedule”中列“MidEndRest11”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableRDay_ShilftSchedule.MidEndRest11Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime MidStartRest21 {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableRDay_ShilftSchedule.MidStartRest21Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“RDay_ShilftSchedule”中列“MidStartRest21”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableRDay_ShilftSchedule.MidStartRest21Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime MidEndRest21 {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableRDay_ShilftSchedule.MidEndRest21Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“RDay_ShilftSchedule”中列“MidEndRest21”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableRDay_ShilftSchedule.MidEndRest21Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RemoveMidReset1 {
+                get {
+                    try {
+                        return ((string)(this[this.tableRDay_ShilftSchedule.RemoveMidReset1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“RDay_ShilftSchedule”中列“RemoveMidReset1”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableRDay_ShilftSchedule.RemoveMidReset1Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TimeSet_Name2 {
+                get {
+                    try {
+                        return ((string)(this[this.tableRDay_ShilftSchedule.TimeSet_Name2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“RDay_ShilftSchedule”中列“TimeSet_Name2”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableRDay_ShilftSchedule.TimeSet_Name2Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime Checkin2 {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableRDay_ShilftSchedule.Checkin2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“RDay_ShilftSchedule”中列“Checkin2”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableRDay_ShilftSchedule.Checkin2Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime Checkout2 {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableRDay_ShilftSchedule.Checkout2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“RDay_ShilftSchedule”中列“Checkout2”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableRDay_ShilftSchedule.Checkout2Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string MustCheckin2 {
+                get {
+                    try {
+                        return ((string)(this[this.tableRDay_ShilftSchedule.MustCheckin2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“RDay_ShilftSchedule”中列“MustCheckin2”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableRDay_ShilftSchedule.MustCheckin2Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string MustCheckout2 {
+                get {
+                    try {
+                        return ((string)(this[this.tableRDay_ShilftSchedule.MustCheckout2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“RDay_ShilftSchedule”中列“MustCheckout2”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableRDay_ShilftSchedule.MustCheckout2Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime StartCheckin2 {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableRDay_ShilftSchedule.StartCheckin2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“RDay_ShilftSchedule”中列“StartCheckin2”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableRDay_ShilftSchedule.StartCheckin2Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime EndCheckin2 {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableRDay_ShilftSchedule.EndCheckin2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“RDay_ShilftSchedule”中列“EndCheckin2”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableRDay_ShilftSchedule.EndCheckin2Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime StartCheckout2 {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableRDay_ShilftSchedule.StartCheckout2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“RDay_ShilftSchedule”中列“StartCheckout2”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableRDay_ShilftSchedule.StartCheckout2Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime EndCheckout2 {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableRDay_ShilftSchedule.EndCheckout2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“RDay_ShilftSchedule”中列“EndCheckout2”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableRDay_ShilftSchedule.EndCheckout2Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SpanDay2 {
+                get {
+                    try {
+                        return ((string)(this[this.tableRDay_ShilftSchedule.SpanDay2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“RDay_ShilftSchedule”中列“SpanDay2”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableRDay_ShilftSchedule.SpanDay2Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime MidStartRest12 {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableRDay_ShilftSchedule.MidStartRest12Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“RDay_ShilftSchedule”中列“MidStartRest12”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableRDay_ShilftSchedule.MidStartRest12Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime MidEndRest12 {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableRDay_ShilftSchedule.MidEndRest12Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“RDay_ShilftSchedule”中列“MidEndRest12”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableRDay_ShilftSchedule.MidEndRest12Column] = value;
+                }
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public System.DateTime MidStartRest22 {
@@ -796,81 +1364,6 @@ namespace TALLENEX.NET.DataEntity {
                 set {
                     this[this.tableRDay_ShilftSchedule.Remark5Column] = value;
                 }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsSchedule_CDNull() {
-                return this.IsNull(this.tableRDay_ShilftSchedule.Schedule_CDColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetSchedule_CDNull() {
-                this[this.tableRDay_ShilftSchedule.Schedule_CDColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsStartDateNull() {
-                return this.IsNull(this.tableRDay_ShilftSchedule.StartDateColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetStartDateNull() {
-                this[this.tableRDay_ShilftSchedule.StartDateColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIsRestNull() {
-                return this.IsNull(this.tableRDay_ShilftSchedule.IsRestColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetIsRestNull() {
-                this[this.tableRDay_ShilftSchedule.IsRestColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTimeSet_CD1Null() {
-                return this.IsNull(this.tableRDay_ShilftSchedule.TimeSet_CD1Column);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetTimeSet_CD1Null() {
-                this[this.tableRDay_ShilftSchedule.TimeSet_CD1Column] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTimeSet_CD2Null() {
-                return this.IsNull(this.tableRDay_ShilftSchedule.TimeSet_CD2Column);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetTimeSet_CD2Null() {
-                this[this.tableRDay_ShilftSchedule.TimeSet_CD2Column] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTimeSet_CD3Null() {
-                return this.IsNull(this.tableRDay_ShilftSchedule.TimeSet_CD3Column);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetTimeSet_CD3Null() {
-                this[this.tableRDay_ShilftSchedule.TimeSet_CD3Column] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTimeSet_CD5Null() {
-                return this.IsNull(this.tableRDay_ShilftSchedule.TimeSet_CD5Column);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetTimeSet_CD5Null() {
-                this[this.tableRDay_ShilftSchedule.TimeSet_CD5Column] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTimeSet_CD4Null() {
-                return this.IsNull(this.tableRDay_ShilftSchedule.TimeSet_CD4Column);
             }
         }
     }

@@ -1,20 +1,91 @@
+#pragma warning disable 1591
+
 namespace TALLENEX.NET.DataEntity {
+    
+    
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DSRDay")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DSRDay : global::System.Data.DataSet {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class RDay_ShilftScheduleRow : global::System.Data.DataRow {
-
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSchedule_CDNull() {
+                return this.IsNull(this.tableRDay_ShilftSchedule.Schedule_CDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSchedule_CDNull() {
+                this[this.tableRDay_ShilftSchedule.Schedule_CDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStartDateNull() {
+                return this.IsNull(this.tableRDay_ShilftSchedule.StartDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStartDateNull() {
+                this[this.tableRDay_ShilftSchedule.StartDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsRestNull() {
+                return this.IsNull(this.tableRDay_ShilftSchedule.IsRestColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsRestNull() {
+                this[this.tableRDay_ShilftSchedule.IsRestColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTimeSet_CD1Null() {
+                return this.IsNull(this.tableRDay_ShilftSchedule.TimeSet_CD1Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTimeSet_CD1Null() {
+                this[this.tableRDay_ShilftSchedule.TimeSet_CD1Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTimeSet_CD2Null() {
+                return this.IsNull(this.tableRDay_ShilftSchedule.TimeSet_CD2Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTimeSet_CD2Null() {
+                this[this.tableRDay_ShilftSchedule.TimeSet_CD2Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTimeSet_CD3Null() {
+                return this.IsNull(this.tableRDay_ShilftSchedule.TimeSet_CD3Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTimeSet_CD3Null() {
+                this[this.tableRDay_ShilftSchedule.TimeSet_CD3Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTimeSet_CD5Null() {
+                return this.IsNull(this.tableRDay_ShilftSchedule.TimeSet_CD5Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTimeSet_CD5Null() {
+                this[this.tableRDay_ShilftSchedule.TimeSet_CD5Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTimeSet_CD4Null() {
+                return this.IsNull(this.tableRDay_ShilftSchedule.TimeSet_CD4Column);
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTimeSet_CD4Null() {
                 this[this.tableRDay_ShilftSchedule.TimeSet_CD4Column] = global::System.Convert.DBNull;
@@ -808,6 +879,27 @@ namespace TALLENEX.NET.DataEntity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetMidEndRest25Null() {
                 this[this.tableRDay_ShilftSchedule.MidEndRest25Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRemoveMidReset5Null() {
+                return this.IsNull(this.tableRDay_ShilftSchedule.RemoveMidReset5Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRemoveMidReset5Null() {
+                this[this.tableRDay_ShilftSchedule.RemoveMidReset5Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRemark5Null() {
+                return this.IsNull(this.tableRDay_ShilftSchedule.Remark5Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRemark5Null() {
+                this[this.tableRDay_ShilftSchedule.Remark5Column] =
+                    global::System.Convert.DBNull;
             }
         }
     }

@@ -1,3 +1,5 @@
+#pragma warning disable 1591
+
 namespace TALLENEX.NET.DataEntity {
     using System;
     
@@ -13,7 +15,6 @@ namespace TALLENEX.NET.DataEntity {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class R_DayRow : global::System.Data.DataRow {
-
             /// <summary>
             /// Cached typed owner table, so each property reads its column object without casting
             /// Table again.
@@ -276,6 +277,276 @@ namespace TALLENEX.NET.DataEntity {
                     this[this.tableR_Day.CheckinColumn] = value;
                 }
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			public global::System.DateTime Checkout {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableR_Day.CheckoutColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“R_Day”中列“Checkout”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableR_Day.CheckoutColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal ShouldPresent {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableR_Day.ShouldPresentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“R_Day”中列“ShouldPresent”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableR_Day.ShouldPresentColumn] = value;
+                }
+            }
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			public decimal Present {
+				get {
+					try {
+						return ((decimal)(this[this.tableR_Day.PresentColumn]));
+					}
+					catch (global::System.InvalidCastException e) {
+						throw new global::System.Data.StrongTypingException("表“R_Day”中列“Present”的值为 DBNull。", e);
+					}
+				}
+				set {
+					this[this.tableR_Day.PresentColumn] = value;
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			public decimal ShouldPresentDate {
+				get {
+					try {
+						return ((decimal)(this[this.tableR_Day.ShouldPresentDateColumn]));
+					}
+					catch (global::System.InvalidCastException e) {
+						throw new global::System.Data.StrongTypingException("表“R_Day”中列“ShouldPresentDate”的值为 DBNull。", e);
+					}
+				}
+				set {
+					this[this.tableR_Day.ShouldPresentDateColumn] = value;
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			public decimal PresentDate {
+				get {
+					try {
+						return ((decimal)(this[this.tableR_Day.PresentDateColumn]));
+					}
+					catch (global::System.InvalidCastException e) {
+						throw new global::System.Data.StrongTypingException("表“R_Day”中列“PresentDate”的值为 DBNull。", e);
+					}
+				}
+				set {
+					this[this.tableR_Day.PresentDateColumn] = value;
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			public decimal Absent {
+				get {
+					try {
+						return ((decimal)(this[this.tableR_Day.AbsentColumn]));
+					}
+					catch (global::System.InvalidCastException e) {
+						throw new global::System.Data.StrongTypingException("表“R_Day”中列“Absent”的值为 DBNull。", e);
+					}
+				}
+				set {
+					this[this.tableR_Day.AbsentColumn] = value;
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			public decimal Late {
+				get {
+					try {
+						return ((decimal)(this[this.tableR_Day.LateColumn]));
+					}
+					catch (global::System.InvalidCastException e) {
+						throw new global::System.Data.StrongTypingException("表“R_Day”中列“Late”的值为 DBNull。", e);
+					}
+				}
+				set {
+					this[this.tableR_Day.LateColumn] = value;
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			public decimal Earlyout {
+				get {
+					try {
+						return ((decimal)(this[this.tableR_Day.EarlyoutColumn]));
+					}
+					catch (global::System.InvalidCastException e) {
+						throw new global::System.Data.StrongTypingException("表“R_Day”中列“Earlyout”的值为 DBNull。", e);
+					}
+				}
+				set {
+					this[this.tableR_Day.EarlyoutColumn] = value;
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			public string OvertimeTypeCD {
+				get {
+					try {
+						return ((string)(this[this.tableR_Day.OvertimeTypeCDColumn]));
+					}
+					catch (global::System.InvalidCastException e) {
+						throw new global::System.Data.StrongTypingException("表“R_Day”中列“OvertimeTypeCD”的值为 DBNull。", e);
+					}
+				}
+				set {
+					this[this.tableR_Day.OvertimeTypeCDColumn] = value;
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			public string OvertimeTypeName {
+				get {
+					try {
+						return ((string)(this[this.tableR_Day.OvertimeTypeNameColumn]));
+					}
+					catch (global::System.InvalidCastException e) {
+						throw new global::System.Data.StrongTypingException("表“R_Day”中列“OvertimeTypeName”的值为 DBNull。", e);
+					}
+				}
+				set {
+					this[this.tableR_Day.OvertimeTypeNameColumn] = value;
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			public decimal Overtime {
+				get {
+					try {
+						return ((decimal)(this[this.tableR_Day.OvertimeColumn]));
+					}
+					catch (global::System.InvalidCastException e) {
+						throw new global::System.Data.StrongTypingException("表“R_Day”中列“Overtime”的值为 DBNull。", e);
+					}
+				}
+				set {
+					this[this.tableR_Day.OvertimeColumn] = value;
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			public string LeaveTypeCD {
+				get {
+					try {
+						return ((string)(this[this.tableR_Day.LeaveTypeCDColumn]));
+					}
+					catch (global::System.InvalidCastException e) {
+						throw new global::System.Data.StrongTypingException("表“R_Day”中列“LeaveTypeCD”的值为 DBNull。", e);
+					}
+				}
+				set {
+					this[this.tableR_Day.LeaveTypeCDColumn] = value;
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			public string LeaveTypeName {
+				get {
+					try {
+						return ((string)(this[this.tableR_Day.LeaveTypeNameColumn]));
+					}
+					catch (global::System.InvalidCastException e) {
+						throw new global::System.Data.StrongTypingException("表“R_Day”中列“LeaveTypeName”的值为 DBNull。", e);
+					}
+				}
+				set {
+					this[this.tableR_Day.LeaveTypeNameColumn] = value;
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			public decimal Leave {
+				get {
+					try {
+						return ((decimal)(this[this.tableR_Day.LeaveColumn]));
+					}
+					catch (global::System.InvalidCastException e) {
+						throw new global::System.Data.StrongTypingException("表“R_Day”中列“Leave”的值为 DBNull。", e);
+					}
+				}
+				set {
+					this[this.tableR_Day.LeaveColumn] = value;
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			public System.DateTime Reg_Date {
+				get {
+					try {
+						return ((global::System.DateTime)(this[this.tableR_Day.Reg_DateColumn]));
+					}
+					catch (global::System.InvalidCastException e) {
+						throw new global::System.Data.StrongTypingException("表“R_Day”中列“Reg_Date”的值为 DBNull。", e);
+					}
+				}
+				set {
+					this[this.tableR_Day.Reg_DateColumn] = value;
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			public string Reg_Emp_CD {
+				get {
+					try {
+						return ((string)(this[this.tableR_Day.Reg_Emp_CDColumn]));
+					}
+					catch (global::System.InvalidCastException e) {
+						throw new global::System.Data.StrongTypingException("表“R_Day”中列“Reg_Emp_CD”的值为 DBNull。", e);
+					}
+				}
+				set {
+					this[this.tableR_Day.Reg_Emp_CDColumn] = value;
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			public System.DateTime Upd_Date {
+				get {
+					try {
+						return ((global::System.DateTime)(this[this.tableR_Day.Upd_DateColumn]));
+					}
+					catch (global::System.InvalidCastException e) {
+						throw new global::System.Data.StrongTypingException("表“R_Day”中列“Upd_Date”的值为 DBNull。", e);
+					}
+				}
+				set {
+					this[this.tableR_Day.Upd_DateColumn] = value;
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			public string Upd_Emp_CD {
+				get {
+					try {
+						return ((string)(this[this.tableR_Day.Upd_Emp_CDColumn]));
+					}
+					catch (global::System.InvalidCastException e) {
+						throw new global::System.Data.StrongTypingException("表“R_Day”中列“Upd_Emp_CD”的值为 DBNull。", e);
+					}
+				}
+				set {
+					this[this.tableR_Day.Upd_Emp_CDColumn] = value;
+				}
+			}
         }
         #endregion
     }
