@@ -194,13 +194,13 @@ namespace TALLENEX.NET.DataEntity {
             
             private global::System.Data.DataColumn columnRemark5;
             
-            private RDay_ShilftScheduleRowChangeEventHandler ec;
+            private RDay_ShilftScheduleRowChangeEventHandler rowChangingHandler;
             
-            private RDay_ShilftScheduleRowChangeEventHandler ed;
+            private RDay_ShilftScheduleRowChangeEventHandler rowChangedHandler;
             
-            private RDay_ShilftScheduleRowChangeEventHandler ee;
+            private RDay_ShilftScheduleRowChangeEventHandler rowDeletingHandler;
             
-            private RDay_ShilftScheduleRowChangeEventHandler ef;
+            private RDay_ShilftScheduleRowChangeEventHandler rowDeletedHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public RDay_ShilftScheduleDataTable() {
@@ -893,11 +893,11 @@ namespace TALLENEX.NET.DataEntity {
                 // the field back to null.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ec = ((RDay_ShilftScheduleRowChangeEventHandler)(global::System.Delegate.Combine(this.ec, value)));
+                    this.rowChangingHandler = ((RDay_ShilftScheduleRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangingHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ec = ((RDay_ShilftScheduleRowChangeEventHandler)(global::System.Delegate.Remove(this.ec, value)));
+                    this.rowChangingHandler = ((RDay_ShilftScheduleRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangingHandler, value)));
                 }
             }
             
@@ -906,11 +906,11 @@ namespace TALLENEX.NET.DataEntity {
                 // a separate handler field.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ed = ((RDay_ShilftScheduleRowChangeEventHandler)(global::System.Delegate.Combine(this.ed, value)));
+                    this.rowChangedHandler = ((RDay_ShilftScheduleRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangedHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ed = ((RDay_ShilftScheduleRowChangeEventHandler)(global::System.Delegate.Remove(this.ed, value)));
+                    this.rowChangedHandler = ((RDay_ShilftScheduleRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangedHandler, value)));
                 }
             }
             
@@ -919,11 +919,11 @@ namespace TALLENEX.NET.DataEntity {
                 // a separate handler field.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ee = ((RDay_ShilftScheduleRowChangeEventHandler)(global::System.Delegate.Combine(this.ee, value)));
+                    this.rowDeletingHandler = ((RDay_ShilftScheduleRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletingHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ee = ((RDay_ShilftScheduleRowChangeEventHandler)(global::System.Delegate.Remove(this.ee, value)));
+                    this.rowDeletingHandler = ((RDay_ShilftScheduleRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletingHandler, value)));
                 }
             }
             
@@ -932,11 +932,11 @@ namespace TALLENEX.NET.DataEntity {
                 // a separate handler field.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ef = ((RDay_ShilftScheduleRowChangeEventHandler)(global::System.Delegate.Combine(this.ef, value)));
+                    this.rowDeletedHandler = ((RDay_ShilftScheduleRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletedHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ef = ((RDay_ShilftScheduleRowChangeEventHandler)(global::System.Delegate.Remove(this.ef, value)));
+                    this.rowDeletedHandler = ((RDay_ShilftScheduleRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletedHandler, value)));
                 }
             }
             
@@ -1435,32 +1435,32 @@ namespace TALLENEX.NET.DataEntity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ed != null)) {
-                    this.ed(this, new RDay_ShilftScheduleRowChangeEvent(((RDay_ShilftScheduleRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new RDay_ShilftScheduleRowChangeEvent(((RDay_ShilftScheduleRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ec != null)) {
-                    this.ec(this, new RDay_ShilftScheduleRowChangeEvent(((RDay_ShilftScheduleRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new RDay_ShilftScheduleRowChangeEvent(((RDay_ShilftScheduleRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ef != null)) {
-                    this.ef(this, new RDay_ShilftScheduleRowChangeEvent(((RDay_ShilftScheduleRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new RDay_ShilftScheduleRowChangeEvent(((RDay_ShilftScheduleRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ee != null)) {
-                    this.ee(this, new RDay_ShilftScheduleRowChangeEvent(((RDay_ShilftScheduleRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new RDay_ShilftScheduleRowChangeEvent(((RDay_ShilftScheduleRow)(e.Row)), e.Action));
                 }
             }
         }
