@@ -36,9 +36,9 @@ namespace TALLENEX.NET.DataEntity
             if (this.IsBinarySerialized(info, context))
             {
                 this.InitVars(false);
-                CollectionChangeEventHandler handler2 = new CollectionChangeEventHandler(this.SchemaChanged);
-                this.Tables.CollectionChanged += handler2;
-                this.Relations.CollectionChanged += handler2;
+                CollectionChangeEventHandler handler = new CollectionChangeEventHandler(this.SchemaChanged);
+                this.Tables.CollectionChanged += handler;
+                this.Relations.CollectionChanged += handler;
             }
             else
             {
@@ -788,7 +788,7 @@ namespace TALLENEX.NET.DataEntity
                 XmlSchemaAny item = new XmlSchemaAny {
                     Namespace = "http://www.w3.org/2001/XMLSchema",
                     MinOccurs = 0M,
-                    MaxOccurs = 79228162514264337593543950335M,
+                    MaxOccurs = decimal.MaxValue,
                     ProcessContents = XmlSchemaContentProcessing.Lax
                 };
                 sequence.Items.Add(item);
