@@ -119,8 +119,7 @@ namespace EasyMR.Base
                     // For example, "abcdef" with length 4 becomes "abcd". A negative length makes
                     // Substring throw.
                     strVal = strVal.Length <= length ? strVal : strVal.Substring(0, length);
-                    val = strVal;
-                    return val;
+                    return strVal;
                 }
             }
             else if (val is DateTime)

@@ -16,8 +16,7 @@ namespace EasyMR.Base
             {
                 // Keeps only the low 32 bits of the file time, so the value wraps often and can be
                 // negative; values are not unique across calls.
-                Int32 iReturn = (Int32)DateTime.Now.ToFileTime();
-                return iReturn;
+                return (Int32)DateTime.Now.ToFileTime();
             }
         }
 
@@ -30,8 +29,7 @@ namespace EasyMR.Base
             {
                 // For example, one day after 2000-01-01 gives 86400. The cast of an earlier date's
                 // negative seconds is not range-checked.
-                UInt32 iReturn = (UInt32)DateTime.Now.Subtract(new DateTime(2000, 1, 1)).TotalSeconds;
-                return iReturn;
+                return (UInt32)DateTime.Now.Subtract(new DateTime(2000, 1, 1)).TotalSeconds;
             }
         }
     }

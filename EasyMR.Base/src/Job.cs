@@ -144,7 +144,7 @@ namespace EasyMR.Base
                 {
                     // One thread per key counted at start; each thread dequeues whichever key is
                     // next, not a fixed one.
-                    ThreadStart starter = new ThreadStart(this.IntelalRun);
+                    ThreadStart starter = new ThreadStart(this.InternalRun);
                     Thread thread = new Thread(starter);
                     thread.Start();
                     // The pause is Config.Intavl milliseconds; a null ConfigData throws only after
@@ -174,7 +174,7 @@ namespace EasyMR.Base
         /// <summary>
         /// 每次线程的实际运行方法
         /// </summary>
-        private void IntelalRun()
+        private void InternalRun()
         {
             string key =null ;
             try

@@ -112,8 +112,7 @@ namespace EasyMR.Base
                 // no culture's date separator can point it into a folder.
                 string strFilePath = LogDir + DateTime.Now.ToString("yyyy-M-d") + ".txt";
                 using StreamWriter hFile = File.AppendText(strFilePath);
-                string strTemp = LogRowHeader;
-                hFile.WriteLine(strTemp);
+                hFile.WriteLine(LogRowHeader);
                 DateTime dtNow = DateTime.Now;
                 hFile.WriteLine(dtNow.ToString("yyyy-M-d H:mm:ss"));
                 hFile.WriteLine("LogType:" + logType.ToString());
@@ -208,7 +207,6 @@ namespace EasyMR.Base
                 }
 
                 hFile.Close();
-                strLine = null;
                 return dtbLog;
             }
             catch (Exception ex)
